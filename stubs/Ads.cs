@@ -29,7 +29,7 @@ namespace AdmobAdLib
 		public void LoadBannerAd(BannerAdType type, AdLayout layout) { Console.WriteLine("AdMob LoadBannerAd " + type + " " + layout); }
 		public void ShowBannerAd() { Console.WriteLine("AdMob ShowBannerAd"); }
 		public void HideBannerAd() { Console.WriteLine("AdMob HideBannerAd"); }
-		public void LoadInterstitialAd(bool show) { Console.WriteLine("AdMob LoadInterstitialAd " + show); }
+		public void LoadInterstitialAd(bool isHidden) { Console.WriteLine("AdMob LoadInterstitialAd " + isHidden); }
 	}
 }
 
